@@ -1,0 +1,122 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace PAT80xSettings.Components.Tests.Automatic
+{
+    /// <summary>
+    /// Limit goes in 0.01 mA steps from a minimum of 0.01 (1 at scale 2) and defaults to 0.1 mA;
+    /// time defaults to 5 s, at most 60 s.
+    /// </summary>
+    public class AutoTestIPE : BasicAutoTest
+    {
+        #region Private Fields
+
+        private System.ComponentModel.IContainer components;
+        #endregion
+
+        #region Конструктор, деструктор
+
+        public AutoTestIPE()
+            : base()
+        {
+            // Runs before Localize so localized texts replace the designer ones.
+            InitializeComponent();
+            Localize();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).BeginInit();
+            this.kryptonPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ButtonDisabled
+            // 
+            this.ButtonDisabled.Values.Text = "Disabled";
+            // 
+            // ButtonEnabled
+            // 
+            this.ButtonEnabled.Values.Text = "Enabled";
+            // 
+            // LabelLimit
+            // 
+            this.LabelLimit.StateCommon.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Near;
+            this.LabelLimit.Values.Text = "Limit";
+            // 
+            // NumTime
+            // 
+            this.NumTime.Maximum = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.NumTime.Size = new System.Drawing.Size(46, 21);
+            this.NumTime.Value = new decimal(new int[] {
+            5,
+            0,
+            0,
+            0});
+            // 
+            // LabelLimitUnit
+            // 
+            this.LabelLimitUnit.Size = new System.Drawing.Size(29, 19);
+            this.LabelLimitUnit.Values.Text = "mA";
+            // 
+            // NumLimit
+            // 
+            this.NumLimit.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.NumLimit.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.NumLimit.Size = new System.Drawing.Size(46, 21);
+            this.NumLimit.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            // 
+            // LabelTime
+            // 
+            this.LabelTime.StateCommon.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Near;
+            this.LabelTime.Values.Text = "Time";
+            // 
+            // LabelTimeUnit
+            // 
+            this.LabelTimeUnit.Values.Text = "sec.";
+            // 
+            // AutoTestIPE
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "AutoTestIPE";
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).EndInit();
+            this.kryptonPanel1.ResumeLayout(false);
+            this.kryptonPanel1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+    }
+}

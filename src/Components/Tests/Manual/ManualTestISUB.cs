@@ -1,0 +1,109 @@
+using PAT80xSettings.Lang;
+
+namespace PAT80xSettings.Components.Tests.Manual
+{
+    /// <summary>
+    /// Manual test panel with a limit in mA to two decimals, defaulting to 0.1, and a time of 1 to
+    /// 60 s.
+    /// </summary>
+    public class ManualTestISUB : BasicManualTest
+    {
+        private System.ComponentModel.IContainer components;
+
+        public ManualTestISUB()
+        {
+            InitializeComponent();
+            Localize();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).BeginInit();
+            this.kryptonPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // CheckBoxUnlimTime
+            // 
+            this.CheckBoxUnlimTime.Values.Text = "Unlimited";
+            // 
+            // LabelLimit
+            // 
+            this.LabelLimit.StateCommon.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
+            this.LabelLimit.Values.Text = "Limit";
+            // 
+            // NumTime
+            // 
+            this.NumTime.Maximum = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.NumTime.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.NumTime.Size = new System.Drawing.Size(46, 21);
+            this.NumTime.Value = new decimal(new int[] {
+            5,
+            0,
+            0,
+            0});
+            // 
+            // LabelLimitUnit
+            // 
+            this.LabelLimitUnit.Size = new System.Drawing.Size(29, 19);
+            this.LabelLimitUnit.Values.Text = "mA";
+            // 
+            // NumLimit
+            // 
+            this.NumLimit.DecimalPlaces = 2;
+            this.NumLimit.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.NumLimit.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            131072});
+            this.NumLimit.Size = new System.Drawing.Size(46, 21);
+            this.NumLimit.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            // 
+            // LabelTime
+            // 
+            this.LabelTime.StateCommon.ShortText.TextH = ComponentFactory.Krypton.Toolkit.PaletteRelativeAlign.Center;
+            this.LabelTime.Values.Text = "Time";
+            // 
+            // LabelTimeUnit
+            // 
+            this.LabelTimeUnit.Values.Text = "sec.";
+            // 
+            // ManualTestISUB
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "ManualTestISUB";
+            ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).EndInit();
+            this.kryptonPanel1.ResumeLayout(false);
+            this.kryptonPanel1.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+    }
+
+}
