@@ -624,6 +624,7 @@ namespace PAT80xSettings
             this.Controls.Add(this.PanelBackground);
             this.Name = "SettingsControl";
             this.Size = new System.Drawing.Size(494, 418);
+            this.Load += new System.EventHandler(this.Form_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.PanelBackground)).EndInit();
             this.PanelBackground.ResumeLayout(false);
             this.PanelBackground.PerformLayout();

@@ -1,5 +1,4 @@
 using Telbetor.Common;
-using Telbetor.Settings.PAT80X.AutoTest.ILEAKAGE;
 using System.Drawing;
 using System.Windows.Forms;
 

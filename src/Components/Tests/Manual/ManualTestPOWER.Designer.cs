@@ -3,14 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using PAT80xSettings.Components.Tests.Manual;
-using PAT80xSettings.Lib;
-using Telbetor.Localization.Attributes;
-using Telbetor.Localization.Extensions;
-using Telbetor.Localization.FormsSharedLogic;
-using Telbetor.Localization.Providers;
-using Telbetor.Localization.RuntimeGlobalization;
-using Telbetor.Localization.Types;
-using Settings.Lib;
 
 namespace PAT80xSettings.Components.Tests.Manual
 {

@@ -1,8 +1,6 @@
 using ComponentFactory.Krypton.Navigator;
 using Telbetor.Settings.PAT80X.Manual.POWER;
 using System;
-using PAT80xSettings.Lib;
-using Settings.Lib;
 
 namespace PAT80xSettings.Components.Tests.Manual
 {
