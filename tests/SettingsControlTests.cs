@@ -152,6 +152,32 @@ public class SettingsControlTests
         using (Ui.Answer(Ui.Open(pat800)))
             Ui.Find<Button>(control, "ButtonLoadSettingsFromFile").PerformClick();
         Assert.Equal(MeterModel.PAT_800, control.MeterModel);
+        file = XDocument.Load(Ui.Upload(control));
+        Assert.Equal("PAT-800", (string)file.Root.Attribute("model"));
+        Assert.Equal("false", (string)file.Root.Attribute("pm"));
+    }
+
+    [Fact]
+    public void ValueOutsideItsRangeIsReported()
+    {
+        var outside = Ui.Variant(document =>
+        {
+            Ui.Set(document, "Manual", "RPE").SetAttributeValue("Limit", "500");
+            Ui.Set(document, "AutoTest", "1", "Class I", "RPE").SetAttributeValue("Limit", "500");
+        });
+        SettingsControl control;
+        using (var seen = Ui.Answer(Ui.Close, Ui.Close, Ui.Close))
+        {
+            control = Ui.Show(new SettingsControl("EN", outside));
+            Assert.Contains(seen, text => text.Contains("Manual.RPE"));
+            Assert.Contains(seen, text => text.Contains("AutoTest.RPE"));
+        }
+
+        Assert.Equal(0.01m, Value(control, "manualTestView", "TestRPE", "NumLimit"));
+        Assert.Equal(0.01m, Value(control, "autoTestsView", "TestRPE", "NumLimit"));
+        var file = XDocument.Load(Ui.Upload(control));
+        Assert.Equal("1", (string)Ui.Set(file, "Manual", "RPE").Attribute("Limit"));
+        Assert.Equal("500", (string)Ui.Set(file, "AutoTest", "1", "Class I", "RPE").Attribute("Limit"));
     }
 
     [Fact]
