@@ -2,6 +2,7 @@
 // typed settings of the PAT-80x meters, each a view over one generic SettingSet, and the reading,
 // converting and writing of settings files.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Xml;
@@ -84,6 +85,16 @@ namespace Telbetor.Settings.PAT80X
         public bool TimePeSUnlimited { get { return GetBool("TimePeSUnlimited"); } set { SetBool("TimePeSUnlimited", value); } }
 
         public float Unom { get { return GetFloat("Unom"); } set { SetFloat("Unom", value); } }
+    }
+
+    internal static class SettingSetTypes
+    {
+        /// <summary>The typed set for the set's name, or a plain one for a name the types don't hold.</summary>
+        internal static TreeNode Create(Dictionary<string, Func<SettingSet, TreeNode>> types, SettingSet set)
+        {
+            Func<SettingSet, TreeNode> create;
+            return types.TryGetValue(set.Name, out create) ? create(set) : new SettingSetPAT80X(set);
+        }
     }
 
     public static class SettingsXmlParserPAT80X

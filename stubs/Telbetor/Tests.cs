@@ -74,15 +74,9 @@ namespace Telbetor.Settings.PAT80X.Manual
         /// <summary>A node named like the class, whose children are the typed manual sets.</summary>
         public static TreeNode Convert(SettingClass settingClass)
         {
-            return new TreeNode(settingClass.SettingSets.Select(Create).ToArray(), settingClass.Name);
+            return new TreeNode(settingClass.SettingSets.Select(set => SettingSetTypes.Create(Types, set)).ToArray(), settingClass.Name);
         }
 
-        /// <summary>The typed set of a test, or a plain one for a name the types don't hold.</summary>
-        private static TreeNode Create(SettingSet set)
-        {
-            Func<SettingSet, TreeNode> create;
-            return Types.TryGetValue(set.Name, out create) ? create(set) : new SettingSetPAT80X(set);
-        }
     }
 }
 
@@ -140,14 +134,8 @@ namespace Telbetor.Settings.PAT80X.AutoTest
         {
             return new TreeNode(sequenceSet.SettingSequences.Select(sequence =>
                 new TreeNode(sequence.SettingClasses.Select(settingClass =>
-                    new TreeNode(settingClass.SettingSets.Select(Create).ToArray(), settingClass.Name)).ToArray(),
+                    new TreeNode(settingClass.SettingSets.Select(set => SettingSetTypes.Create(Types, set)).ToArray(), settingClass.Name)).ToArray(),
                     sequence.Name)).ToArray(), sequenceSet.Name);
-        }
-
-        private static TreeNode Create(SettingSet set)
-        {
-            Func<SettingSet, TreeNode> create;
-            return Types.TryGetValue(set.Name, out create) ? create(set) : new SettingSetPAT80X(set);
         }
     }
 }
