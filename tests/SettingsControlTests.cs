@@ -9,8 +9,11 @@ using PAT80xSettings;
 using Telbetor;
 using Xunit;
 
-public class SettingsControlTests
+public class SettingsControlTests : IDisposable
 {
+    private readonly Ui.Dialogs dialogs = new Ui.Dialogs();
+    public void Dispose() { dialogs.Dispose(); }
+
     private static readonly ResourceManager Lang = new ResourceManager("PAT80xSettings.Lang.Lang", typeof(SettingsControl).Assembly);
 
     private static decimal Value(Control root, params string[] names) { return Ui.Find<NumericUpDown>(root, names).Value; }
@@ -20,6 +23,7 @@ public class SettingsControlTests
     {
         var control = Ui.Show(new SettingsControl("EN", Ui.Sample));
 
+        Assert.Empty(dialogs.Seen);
         Assert.Equal(MeterModel.PAT_805, control.MeterModel);
         Assert.True(Ui.Find<KryptonNavigator>(control, "KryptonNavigator1").Enabled);
         Assert.True(Ui.Find<Button>(control, "ButtonSaveAs").Enabled);
@@ -141,16 +145,16 @@ public class SettingsControlTests
         var pat800 = Ui.Variant(document => document.Root.SetAttributeValue("model", "PAT-800"));
         var control = Ui.Show(new SettingsControl("EN", true));
 
-        using (Ui.Answer(Ui.Open(pat806)))
-            Ui.Find<Button>(control, "ButtonLoadSettingsFromFile").PerformClick();
+        dialogs.Expect(Ui.Open(pat806));
+        Ui.Find<Button>(control, "ButtonLoadSettingsFromFile").PerformClick();
         Assert.Equal(MeterModel.PAT_806, control.MeterModel);
         Assert.True(Ui.Find<Button>(control, "ButtonUpload").Enabled);
         var file = XDocument.Load(Ui.Upload(control));
         Assert.Equal("PAT-806", (string)file.Root.Attribute("model"));
         Assert.Equal("true", (string)file.Root.Attribute("pm"));
 
-        using (Ui.Answer(Ui.Open(pat800)))
-            Ui.Find<Button>(control, "ButtonLoadSettingsFromFile").PerformClick();
+        dialogs.Expect(Ui.Open(pat800));
+        Ui.Find<Button>(control, "ButtonLoadSettingsFromFile").PerformClick();
         Assert.Equal(MeterModel.PAT_800, control.MeterModel);
         file = XDocument.Load(Ui.Upload(control));
         Assert.Equal("PAT-800", (string)file.Root.Attribute("model"));
@@ -165,14 +169,10 @@ public class SettingsControlTests
             Ui.Set(document, "Manual", "RPE").SetAttributeValue("Limit", "500");
             Ui.Set(document, "AutoTest", "1", "Class I", "RPE").SetAttributeValue("Limit", "500");
         });
-        SettingsControl control;
-        using (var seen = Ui.Answer(Ui.Close, Ui.Close, Ui.Close))
-        {
-            control = Ui.Show(new SettingsControl("EN", outside));
-            Assert.Contains(seen, text => text.Contains("Manual.RPE"));
-            Assert.Contains(seen, text => text.Contains("AutoTest.RPE"));
-        }
+        var control = Ui.Show(new SettingsControl("EN", outside));
 
+        Assert.Contains(dialogs.Seen, text => text.Contains("Manual.RPE"));
+        Assert.Contains(dialogs.Seen, text => text.Contains("AutoTest.RPE"));
         Assert.Equal(0.01m, Value(control, "manualTestView", "TestRPE", "NumLimit"));
         Assert.Equal(0.01m, Value(control, "autoTestsView", "TestRPE", "NumLimit"));
         var file = XDocument.Load(Ui.Upload(control));
@@ -189,12 +189,10 @@ public class SettingsControlTests
 
         foreach (var path in new[] { notXml, withoutManual })
         {
-            SettingsControl control;
-            using (var seen = Ui.Answer(Ui.Close))
-            {
-                control = Ui.Show(new SettingsControl("EN", path));
-                Assert.Contains(Lang.GetString("ErrorCantParseConfigXmlFile"), seen.Single());
-            }
+            dialogs.Seen.Clear();
+            var control = Ui.Show(new SettingsControl("EN", path));
+
+            Assert.Contains(Lang.GetString("ErrorCantParseConfigXmlFile"), Assert.Single(dialogs.Seen));
             Assert.False(Ui.Find<KryptonNavigator>(control, "KryptonNavigator1").Enabled);
             Assert.False(Ui.Find<Button>(control, "ButtonSaveAs").Enabled);
             Assert.False(Ui.Find<Button>(control, "ButtonUpload").Enabled);
@@ -205,12 +203,9 @@ public class SettingsControlTests
     public void FileWithoutModelIsRefusedWithoutMessage()
     {
         var withoutModel = Ui.Variant(document => document.Root.Attribute("model").Remove());
-        SettingsControl control;
-        using (var seen = Ui.Answer(Ui.Close))
-        {
-            control = Ui.Show(new SettingsControl("EN", withoutModel));
-            Assert.Empty(seen);
-        }
+        var control = Ui.Show(new SettingsControl("EN", withoutModel));
+
+        Assert.Empty(dialogs.Seen);
         Assert.Equal(MeterModel.none, control.MeterModel);
         Assert.False(Ui.Find<Button>(control, "ButtonUpload").Enabled);
     }
@@ -221,11 +216,10 @@ public class SettingsControlTests
         var pat806 = Ui.Variant(document => document.Root.SetAttributeValue("model", "PAT-806"));
         var control = Ui.Show(new SettingsControl("EN", Ui.Sample));
 
-        using (var seen = Ui.Answer(Ui.Open(pat806), Ui.Close))
-        {
-            Ui.Find<Button>(control, "ButtonLoadSettingsFromFile").PerformClick();
-            Assert.Contains(string.Format(Lang.GetString("ErrorXmlFileVersion"), "PAT_806", "PAT_805"), seen[1]);
-        }
+        dialogs.Expect(Ui.Open(pat806));
+        Ui.Find<Button>(control, "ButtonLoadSettingsFromFile").PerformClick();
+
+        Assert.Contains(string.Format(Lang.GetString("ErrorXmlFileVersion"), "PAT_806", "PAT_805"), dialogs.Seen[1]);
         Assert.Equal(MeterModel.PAT_805, control.MeterModel);
     }
 

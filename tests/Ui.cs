@@ -30,33 +30,45 @@ static class Ui
         return (T)root;
     }
 
-    /// <summary>The caption and texts of each modal form answered; disposing stops answering.</summary>
-    public class Answers : List<string>, IDisposable
+    /// <summary>
+    /// Answers the modal forms that open during a test in turn, from a WinForms timer, and closes
+    /// those it has no answer for; Seen holds the caption and texts of each.
+    /// </summary>
+    public sealed class Dialogs : IDisposable
     {
-        public readonly Timer Timer = new Timer { Interval = 100 };
-        public void Dispose() { Timer.Dispose(); }
-    }
+        private readonly Timer timer = new Timer { Interval = 100 };
+        private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        /// <summary>Forms answered and not yet closed; a dialog shown again is answered again.</summary>
+        private readonly List<Form> answered = new List<Form>();
+        public readonly List<string> Seen = new List<string>();
 
-    /// <summary>Answers the next modal forms in turn, from a WinForms timer.</summary>
-    public static Answers Answer(params Action<Form>[] answers)
-    {
-        var seen = new Answers();
-        var answered = new List<Form>();
-        seen.Timer.Tick += (sender, e) =>
+        public Dialogs()
         {
-            var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !answered.Contains(f));
-            if (form == null || answered.Count == answers.Length)
-                return;
-            answered.Add(form);
-            seen.Add(form.Text + "|" + string.Join("|", form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(form))));
-            answers[answered.Count - 1](form);
-        };
-        seen.Timer.Start();
-        return seen;
-    }
+            timer.Tick += (sender, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
+                if (form == null)
+                    return;
+                answered.Add(form);
+                form.FormClosed += (closed, args) => answered.Remove((Form)closed);
+                Seen.Add(form.Text + "|" + string.Join("|", form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Where(field => field.FieldType == typeof(string)).Select(field => field.GetValue(form))));
+                if (answers.Count > 0)
+                    answers.Dequeue()(form);
+                else
+                    form.Close();
+            };
+            timer.Start();
+        }
 
-    public static void Close(Form form) { form.Close(); }
+        public void Expect(params Action<Form>[] next)
+        {
+            foreach (var answer in next)
+                answers.Enqueue(answer);
+        }
+
+        public void Dispose() { timer.Dispose(); }
+    }
 
     /// <summary>Types the path into an open-file dialog and opens it.</summary>
     public static Action<Form> Open(string path)
