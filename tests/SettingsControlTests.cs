@@ -141,8 +141,14 @@ public class SettingsControlTests : IDisposable
     [Fact]
     public void EditOnlyModeTakesFilesOfAnyModel()
     {
-        var pat806 = Ui.Variant(document => document.Root.SetAttributeValue("model", "PAT-806"));
-        var pat800 = Ui.Variant(document => document.Root.SetAttributeValue("model", "PAT-800"));
+        Func<string, string, string> variant = (model, enabled) => Ui.Variant(document =>
+        {
+            document.Root.SetAttributeValue("model", model);
+            Ui.Set(document, "Meter configuration").SetAttributeValue("BarCodeRequired", enabled);
+            Ui.Set(document, "Meter configuration").SetAttributeValue("PrinterEnabled", enabled);
+        });
+        var pat806 = variant("PAT-806", "true");
+        var pat800 = variant("PAT-800", "false");
         var control = Ui.Show(new SettingsControl("EN", true));
 
         dialogs.Expect(Ui.Open(pat806));
@@ -156,6 +162,8 @@ public class SettingsControlTests : IDisposable
         dialogs.Expect(Ui.Open(pat800));
         Ui.Find<Button>(control, "ButtonLoadSettingsFromFile").PerformClick();
         Assert.Equal(MeterModel.PAT_800, control.MeterModel);
+        Assert.True(Ui.Find<RadioButton>(control, "RadioButtonBarcodeScannerDisabled").Checked);
+        Assert.True(Ui.Find<RadioButton>(control, "RadioButtonPrinterDisabled").Checked);
         file = XDocument.Load(Ui.Upload(control));
         Assert.Equal("PAT-800", (string)file.Root.Attribute("model"));
         Assert.Equal("false", (string)file.Root.Attribute("pm"));

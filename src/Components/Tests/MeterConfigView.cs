@@ -135,8 +135,10 @@ namespace PAT80xSettings.Components.Tests
             textBoxClientPhone.MaxLength = printerConfiguration.LabelTelNoMaxLength;
 
             RadioButtonBarcodeScannerEnabled.Checked = meterConfig.BarCodeRequired;
+            RadioButtonBarcodeScannerDisabled.Checked = !meterConfig.BarCodeRequired;
 
             RadioButtonPrinterEnabled.Checked = meterConfig.PrinterEnabled;
+            RadioButtonPrinterDisabled.Checked = !meterConfig.PrinterEnabled;
 
             ComboBoxVoltage.SelectedIndexChanged += new EventHandler(ComboBoxVoltage_SelectedIndexChanged);
             ComboBoxIECCurrent.SelectedIndexChanged += new EventHandler(ComboBoxIECCurrent_SelectedIndexChanged);
