@@ -87,6 +87,20 @@ namespace Telbetor.Settings.PAT80X
         public float Unom { get { return GetFloat("Unom"); } set { SetFloat("Unom", value); } }
     }
 
+    /// <summary>The earth bond test: a limit and the test current with its method.</summary>
+    public abstract class SettingSetPAT80XRPEBase : SettingSetPAT80XLimited
+    {
+        protected SettingSetPAT80XRPEBase(SettingSet set) : base(set, 100) { }
+        public Common.RPE.InomAndMethod Inom { get { return (Common.RPE.InomAndMethod)Enum.Parse(typeof(Common.RPE.InomAndMethod), GetText("Inom")); } set { SetText("Inom", value.ToString()); } }
+    }
+
+    /// <summary>The insulation test: a limit and the test voltage.</summary>
+    public abstract class SettingSetPAT80XRISOBase : SettingSetPAT80XLimited
+    {
+        protected SettingSetPAT80XRISOBase(SettingSet set) : base(set, 10) { }
+        public float Unom { get { return GetFloat("Unom"); } set { SetFloat("Unom", value); } }
+    }
+
     internal static class SettingSetTypes
     {
         /// <summary>The typed set for the set's name, or a plain one for a name the types don't hold.</summary>

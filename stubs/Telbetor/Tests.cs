@@ -5,25 +5,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telbetor.Common;
-using Telbetor.Settings.PAT80X.Common.RPE;
 using Telbetor.Settings.SettingsXmlModel;
 
-namespace Telbetor.Settings.PAT80X.Manual.RPE
-{
-    public class SettingSetPAT80XRPE : SettingSetPAT80XLimited
-    {
-        public SettingSetPAT80XRPE(SettingSet set) : base(set, 100) { }
-        public InomAndMethod Inom { get { return (InomAndMethod)Enum.Parse(typeof(InomAndMethod), GetText("Inom")); } set { SetText("Inom", value.ToString()); } }
-    }
-}
-namespace Telbetor.Settings.PAT80X.Manual.RISO
-{
-    public class SettingSetPAT80XRISO : SettingSetPAT80XLimited
-    {
-        public SettingSetPAT80XRISO(SettingSet set) : base(set, 10) { }
-        public float Unom { get { return GetFloat("Unom"); } set { SetFloat("Unom", value); } }
-    }
-}
+namespace Telbetor.Settings.PAT80X.Manual.RPE { public class SettingSetPAT80XRPE : SettingSetPAT80XRPEBase { public SettingSetPAT80XRPE(SettingSet set) : base(set) { } } }
+namespace Telbetor.Settings.PAT80X.Manual.RISO { public class SettingSetPAT80XRISO : SettingSetPAT80XRISOBase { public SettingSetPAT80XRISO(SettingSet set) : base(set) { } } }
 namespace Telbetor.Settings.PAT80X.Manual.ISUB { public class SettingSetPAT80XISUB : SettingSetPAT80XLimited { public SettingSetPAT80XISUB(SettingSet set) : base(set, 100) { } } }
 namespace Telbetor.Settings.PAT80X.Manual.IPE { public class SettingSetPAT80XIPE : SettingSetPAT80XLimited { public SettingSetPAT80XIPE(SettingSet set) : base(set, 100) { } } }
 namespace Telbetor.Settings.PAT80X.Manual.IDELTA { public class SettingSetPAT80XIDELTA : SettingSetPAT80XLimited { public SettingSetPAT80XIDELTA(SettingSet set) : base(set, 100) { } } }
@@ -80,22 +65,8 @@ namespace Telbetor.Settings.PAT80X.Manual
     }
 }
 
-namespace Telbetor.Settings.PAT80X.AutoTest.RPE
-{
-    public class SettingSetPAT80XRPE : SettingSetPAT80XLimited
-    {
-        public SettingSetPAT80XRPE(SettingSet set) : base(set, 100) { }
-        public InomAndMethod Inom { get { return (InomAndMethod)Enum.Parse(typeof(InomAndMethod), GetText("Inom")); } set { SetText("Inom", value.ToString()); } }
-    }
-}
-namespace Telbetor.Settings.PAT80X.AutoTest.RISO
-{
-    public class SettingSetPAT80XRISO : SettingSetPAT80XLimited
-    {
-        public SettingSetPAT80XRISO(SettingSet set) : base(set, 10) { }
-        public float Unom { get { return GetFloat("Unom"); } set { SetFloat("Unom", value); } }
-    }
-}
+namespace Telbetor.Settings.PAT80X.AutoTest.RPE { public class SettingSetPAT80XRPE : SettingSetPAT80XRPEBase { public SettingSetPAT80XRPE(SettingSet set) : base(set) { } } }
+namespace Telbetor.Settings.PAT80X.AutoTest.RISO { public class SettingSetPAT80XRISO : SettingSetPAT80XRISOBase { public SettingSetPAT80XRISO(SettingSet set) : base(set) { } } }
 namespace Telbetor.Settings.PAT80X.AutoTest.ISUB { public class SettingSetPAT80XISUB : SettingSetPAT80XLimited { public SettingSetPAT80XISUB(SettingSet set) : base(set, 100) { } } }
 namespace Telbetor.Settings.PAT80X.AutoTest.IPE { public class SettingSetPAT80XIPE : SettingSetPAT80XLimited { public SettingSetPAT80XIPE(SettingSet set) : base(set, 10) { } } }
 namespace Telbetor.Settings.PAT80X.AutoTest.IDELTA { public class SettingSetPAT80XIDELTA : SettingSetPAT80XLimited { public SettingSetPAT80XIDELTA(SettingSet set) : base(set, 100) { } } }
