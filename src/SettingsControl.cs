@@ -224,9 +224,9 @@ namespace PAT80xSettings
         }
 
         /// <summary>
-        /// Save configuration to file
+        /// Save configuration to file; false when nothing was written
         /// </summary>
-        private void SaveSettingsToFile(string FileName)
+        private bool SaveSettingsToFile(string FileName)
         {
             // settings is set only by a successful load, and Save as and Upload are enabled only
             // after one.
@@ -267,6 +267,7 @@ namespace PAT80xSettings
                     // filename changes only after a successful save, so Upload keeps working from
                     // the last good path.
                     filename = FileName;
+                    return true;
                 }
                 catch (Exception ex)
                 {
@@ -274,6 +275,7 @@ namespace PAT80xSettings
                     MessageBox.Show(ex.Message);
                 }
             }
+            return false;
         }
 
 
@@ -289,9 +291,7 @@ namespace PAT80xSettings
                     // overwriting the previous copy. The host receives this path in
                     // SettingsControlEventArgs.
                     string tempFilePath = System.IO.Path.GetTempPath() + "SettingsTelbetorPAT.xml";
-                    SaveSettingsToFile(tempFilePath);
-
-                    if (Uploaded != null)
+                    if (SaveSettingsToFile(tempFilePath) && Uploaded != null)
                         Uploaded(this, new SettingsControlEventArgs(tempFilePath));
                 }
             }

@@ -128,6 +128,16 @@ public class SettingsControlTests : IDisposable
         var again = Ui.Show(new SettingsControl("EN", path));
         Assert.Equal(MeterModel.PAT_805, again.MeterModel);
         Assert.Equal(0.30m, Value(again, "manualTestView", "TestRPE", "NumLimit"));
+
+        // A copy that cannot be written is reported, and Uploaded is not raised.
+        File.Delete(path);
+        Directory.CreateDirectory(path);
+        try
+        {
+            Assert.Null(Ui.Upload(again));
+            Assert.Single(dialogs.Seen);
+        }
+        finally { Directory.Delete(path); }
     }
 
     /// <summary>Each set by where it stands, with its values.</summary>

@@ -58,7 +58,7 @@ namespace PAT80xSettings.Components.Tests.Manual
 
         private void NumLimit_ValueChanged(object sender, EventArgs e)
         {
-            if (setting != null)
+            if (setting != null && setting.LimitRanges.Length > 0)
                 setting.Limit = (float)(NumLimit.Value * (decimal)setting.LimitRanges[0].Multiplicity);
         }
 
