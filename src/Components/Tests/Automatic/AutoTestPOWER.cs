@@ -16,7 +16,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
     {
         #region Private Fields
 
-        private SettingSetPAT80XPOWER setting;
+        private new SettingSetPAT80XPOWER setting;
         private System.ComponentModel.IContainer components;
         #endregion
 

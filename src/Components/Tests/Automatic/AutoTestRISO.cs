@@ -15,7 +15,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
         private ComponentFactory.Krypton.Toolkit.KryptonComboBox ComboBoxUNOM;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel LabelUNOM;
 
-        private Telbetor.Settings.PAT80X.AutoTest.RISO.SettingSetPAT80XRISO setting;
+        private new Telbetor.Settings.PAT80X.AutoTest.RISO.SettingSetPAT80XRISO setting;
 
         protected override void Dispose(bool disposing)
         {

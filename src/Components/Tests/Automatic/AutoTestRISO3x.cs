@@ -31,7 +31,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
         protected KryptonLabel LabelTimeUnit2;
         #endregion
 
-        protected SettingSetPAT80XRISO3x setting;
+        protected new SettingSetPAT80XRISO3x setting;
 
         protected override void Dispose(bool disposing)
         {

@@ -6,7 +6,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
 {
     public class AutoTestRPE : BasicAutoTest
     {
-        private SettingSetPAT80XRPE setting;
+        private new SettingSetPAT80XRPE setting;
         private IContainer components = null;
         private ComponentFactory.Krypton.Toolkit.KryptonComboBox ComboBoxINOM;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel LabelINOM;

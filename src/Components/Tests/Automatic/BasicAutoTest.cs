@@ -12,7 +12,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
     public class BasicAutoTest : BasicTest
     {
         #region Ссылки
-        protected SettingSetPAT80XLimited b;
+        protected SettingSetPAT80XLimited setting;
         #endregion
 
         #region Переменные
@@ -51,16 +51,16 @@ namespace PAT80xSettings.Components.Tests.Automatic
             ButtonDisabled.CheckedChanged -= new EventHandler(ButtonDisabled_CheckedChanged);
             NumLimit.ValueChanged -= new EventHandler(NumLimit_ValueChanged);
             NumTime.ValueChanged  -= new EventHandler(NumTime_ValueChanged);
-            b = Setting;
+            setting = Setting;
             try
             {
                 // The setting holds the raw limit, and the box shows it divided by the first
                 // range's Multiplicity. For example, 150 with Multiplicity 100 shows as 1.5.
                 // NumLimit_ValueChanged multiplies it back.
-                NumLimit.Value          = (decimal)b.Limit / (decimal)b.LimitRanges[0].Multiplicity;
-                NumTime.Value           = (decimal)b.Time;
-                ButtonEnabled.Checked   = b.Active;
-                ButtonDisabled.Checked  = !b.Active;
+                NumLimit.Value          = (decimal)setting.Limit / (decimal)setting.LimitRanges[0].Multiplicity;
+                NumTime.Value           = (decimal)setting.Time;
+                ButtonEnabled.Checked   = setting.Active;
+                ButtonDisabled.Checked  = !setting.Active;
             }
             catch (Exception ex)
             {
@@ -71,8 +71,8 @@ namespace PAT80xSettings.Components.Tests.Automatic
                 MessageBox.Show(Setting.ToString() + "\n" + ex.Message + ex.StackTrace, this.ToString());
                 NumLimit.Value          = NumLimit.Minimum;
                 NumTime.Value           = NumTime.Minimum;
-                ButtonEnabled.Checked   = b.Active;
-                ButtonDisabled.Checked  = !b.Active;
+                ButtonEnabled.Checked   = setting.Active;
+                ButtonDisabled.Checked  = !setting.Active;
             }
             EnableInterfaceControls(ButtonEnabled.Checked);
             NumLimit.ValueChanged  += new EventHandler(NumLimit_ValueChanged);
@@ -88,9 +88,9 @@ namespace PAT80xSettings.Components.Tests.Automatic
         private void ButtonEnabled_CheckedChanged(object sender, EventArgs e)
         {
             // Events raised before LoadSetting are ignored.
-            if (b != null)
+            if (setting != null)
             {
-                b.Active = ButtonEnabled.Checked; 
+                setting.Active = ButtonEnabled.Checked; 
                 EnableInterfaceControls(ButtonEnabled.Checked);
             }
         }
@@ -103,10 +103,10 @@ namespace PAT80xSettings.Components.Tests.Automatic
 
         private void ButtonDisabled_CheckedChanged(object sender, EventArgs e)
         {
-            if (b != null)
+            if (setting != null)
             {
                 // This reads ButtonEnabled, so either button of the pair sets Active the same way.
-                b.Active = ButtonEnabled.Checked;
+                setting.Active = ButtonEnabled.Checked;
                 EnableInterfaceControls(ButtonEnabled.Checked);
             }
         }
@@ -115,7 +115,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
         /// </summary>
         private void NumLimit_ValueChanged(object sender, EventArgs e)
         {
-            if (b != null) { b.Limit = (float)(NumLimit.Value * (decimal)b.LimitRanges[0].Multiplicity); }
+            if (setting != null) { setting.Limit = (float)(NumLimit.Value * (decimal)setting.LimitRanges[0].Multiplicity); }
         }
         /// <summary>
         /// Событие обработчика - изменилось значение в поле ввода
@@ -124,7 +124,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
         {
             // Casting decimal to byte throws outside 0–255, so NumTime's range must stay inside
             // it.
-            if (b != null) { b.Time = (byte)NumTime.Value; }
+            if (setting != null) { setting.Time = (byte)NumTime.Value; }
         }
         #region Автоматические методы
         /// <summary>
