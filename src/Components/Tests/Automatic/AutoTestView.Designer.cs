@@ -37,7 +37,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
             this.TestRISO = new PAT80xSettings.Components.Tests.Automatic.AutoTestRISO();
             this.PageISUB = new ComponentFactory.Krypton.Navigator.KryptonPage();
             this.TestISUB = new PAT80xSettings.Components.Tests.Automatic.AutoTestISUB();
-            this.PaheIPE = new ComponentFactory.Krypton.Navigator.KryptonPage();
+            this.PageIPE = new ComponentFactory.Krypton.Navigator.KryptonPage();
             this.TestIPE = new PAT80xSettings.Components.Tests.Automatic.AutoTestIPE();
             this.PageIDELTA = new ComponentFactory.Krypton.Navigator.KryptonPage();
             this.TestIDELTA = new PAT80xSettings.Components.Tests.Automatic.AutoTestIDELTA();
@@ -65,8 +65,8 @@ namespace PAT80xSettings.Components.Tests.Automatic
             this.PageRISO.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PageISUB)).BeginInit();
             this.PageISUB.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.PaheIPE)).BeginInit();
-            this.PaheIPE.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PageIPE)).BeginInit();
+            this.PageIPE.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PageIDELTA)).BeginInit();
             this.PageIDELTA.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.PageIT)).BeginInit();
@@ -101,7 +101,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
             this.PageRPE,
             this.PageRISO,
             this.PageISUB,
-            this.PaheIPE,
+            this.PageIPE,
             this.PageIDELTA,
             this.PageIT,
             this.PagePOWER,
@@ -199,18 +199,18 @@ namespace PAT80xSettings.Components.Tests.Automatic
             this.TestISUB.Size = new System.Drawing.Size(366, 236);
             this.TestISUB.TabIndex = 0;
             // 
-            // PaheIPE
+            // PageIPE
             // 
-            this.PaheIPE.AutoHiddenSlideSize = new System.Drawing.Size(200, 200);
-            this.PaheIPE.Controls.Add(this.TestIPE);
-            this.PaheIPE.Flags = 65534;
-            this.PaheIPE.LastVisibleSet = true;
-            this.PaheIPE.MinimumSize = new System.Drawing.Size(50, 50);
-            this.PaheIPE.Name = "PaheIPE";
-            this.PaheIPE.Size = new System.Drawing.Size(366, 236);
-            this.PaheIPE.Text = "IPE";
-            this.PaheIPE.ToolTipTitle = "Page ToolTip";
-            this.PaheIPE.UniqueName = "4C3A07E7D0A74A4AD5A1D785F59ED34B";
+            this.PageIPE.AutoHiddenSlideSize = new System.Drawing.Size(200, 200);
+            this.PageIPE.Controls.Add(this.TestIPE);
+            this.PageIPE.Flags = 65534;
+            this.PageIPE.LastVisibleSet = true;
+            this.PageIPE.MinimumSize = new System.Drawing.Size(50, 50);
+            this.PageIPE.Name = "PageIPE";
+            this.PageIPE.Size = new System.Drawing.Size(366, 236);
+            this.PageIPE.Text = "IPE";
+            this.PageIPE.ToolTipTitle = "Page ToolTip";
+            this.PageIPE.UniqueName = "4C3A07E7D0A74A4AD5A1D785F59ED34B";
             // 
             // TestIPE
             // 
@@ -405,8 +405,8 @@ namespace PAT80xSettings.Components.Tests.Automatic
             this.PageRISO.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.PageISUB)).EndInit();
             this.PageISUB.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.PaheIPE)).EndInit();
-            this.PaheIPE.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.PageIPE)).EndInit();
+            this.PageIPE.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.PageIDELTA)).EndInit();
             this.PageIDELTA.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.PageIT)).EndInit();
@@ -434,7 +434,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
         private ComponentFactory.Krypton.Navigator.KryptonPage PageRPE;
         private ComponentFactory.Krypton.Navigator.KryptonPage PageRISO;
         private ComponentFactory.Krypton.Navigator.KryptonPage PageISUB;
-        private ComponentFactory.Krypton.Navigator.KryptonPage PaheIPE;
+        private ComponentFactory.Krypton.Navigator.KryptonPage PageIPE;
         private ComponentFactory.Krypton.Navigator.KryptonPage PageIDELTA;
         private ComponentFactory.Krypton.Navigator.KryptonPage PageIT;
         private ComponentFactory.Krypton.Navigator.KryptonPage PagePOWER;

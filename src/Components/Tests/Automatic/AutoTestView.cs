@@ -10,7 +10,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
         /// Wraps the settings tree from the most recent LoadSettings call; null until it is first
         /// called.
         /// </summary>
-        private AutoTestSettingsWrapper settingClass;
+        private AutoTestSettingsWrapper autoTestWrapper;
         private MeterModel _meterModel;
         
         #region Public interfaces
@@ -29,27 +29,27 @@ namespace PAT80xSettings.Components.Tests.Automatic
 
         public void LoadSettings(Telbetor.Common.TreeNode settings, MeterModel meterModel)
         {
-            settingClass = new AutoTestSettingsWrapper(settings);
+            autoTestWrapper = new AutoTestSettingsWrapper(settings);
             _meterModel = meterModel;
 
-            TestRLN.LoadSetting(settingClass.RLN);
-            TestRPE.LoadSetting(settingClass.RPE);
-            TestRISO.LoadSetting(settingClass.RISO);
-            TestISUB.LoadSetting(settingClass.ISUB);
-            TestIPE.LoadSetting(settingClass.IPE);
-            TestIDELTA.LoadSetting(settingClass.IDELTA);
-            TestIT.LoadSetting(settingClass.IT);
-            TestPOWER.LoadSetting(settingClass.POWER);
+            TestRLN.LoadSetting(autoTestWrapper.RLN);
+            TestRPE.LoadSetting(autoTestWrapper.RPE);
+            TestRISO.LoadSetting(autoTestWrapper.RISO);
+            TestISUB.LoadSetting(autoTestWrapper.ISUB);
+            TestIPE.LoadSetting(autoTestWrapper.IPE);
+            TestIDELTA.LoadSetting(autoTestWrapper.IDELTA);
+            TestIT.LoadSetting(autoTestWrapper.IT);
+            TestPOWER.LoadSetting(autoTestWrapper.POWER);
 
             // Only PAT833 has the five extra steps; for other models their controls are not loaded
             // here.
             if (meterModel == MeterModel.PAT833)
             {
-                TestRISO3x.LoadSetting(settingClass.RISO3x);
-                TestIL.LoadSetting(settingClass.IL);
-                TestIP.LoadSetting(settingClass.IP);
-                TestUR.LoadSetting(settingClass.UR);
-                TestUP.LoadSetting(settingClass.UP);
+                TestRISO3x.LoadSetting(autoTestWrapper.RISO3x);
+                TestIL.LoadSetting(autoTestWrapper.IL);
+                TestIP.LoadSetting(autoTestWrapper.IP);
+                TestUR.LoadSetting(autoTestWrapper.UR);
+                TestUP.LoadSetting(autoTestWrapper.UP);
 
                 // Visibility is set in both branches so a reload for a different model shows or
                 // hides these tabs again.
