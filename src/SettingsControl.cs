@@ -116,7 +116,7 @@ namespace PAT80xSettings
                 // default enum value, just as an unknown model name does.
                 if (d.DocumentElement.Attributes["model"] != null)
                 {
-                    model = d.DocumentElement.Attributes["model"].Value.ToString();
+                    model = d.DocumentElement.Attributes["model"].Value;
                 }
                 Telbetor.MeterModel fileXmlVersion = new Telbetor.MeterModel();
                 switch (model)
@@ -154,7 +154,7 @@ namespace PAT80xSettings
                         {
                             if (this._meterModel != fileXmlVersion)
                             {
-                                KryptonMessageBox.Show(string.Format(string.Format(Lang.Lang.ErrorXmlFileVersion, fileXmlVersion.ToString(), this._meterModel.ToString())));
+                                KryptonMessageBox.Show(string.Format(Lang.Lang.ErrorXmlFileVersion, fileXmlVersion.ToString(), this._meterModel.ToString()));
                                 return false;
                             }
                         }

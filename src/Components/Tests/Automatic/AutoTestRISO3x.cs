@@ -379,12 +379,12 @@ namespace PAT80xSettings.Components.Tests.Automatic
             // come after InitializeComponent.
             InitializeComponent();
 
-            ((ComponentFactory.Krypton.Toolkit.KryptonLabel)(this.LabelLimit)).Text = Lang.Lang.LabelLimitLnPeText;
-            ((ComponentFactory.Krypton.Toolkit.KryptonLabel)(this.LabelLimit2)).Text = Lang.Lang.LabelLimitLnSText;
-            ((ComponentFactory.Krypton.Toolkit.KryptonLabel)(this.LabelLimit3)).Text = Lang.Lang.LabelLimitPeSText;
-            ((ComponentFactory.Krypton.Toolkit.KryptonLabel)(this.LabelTimeUnit)).Text = Lang.Lang.LabelTimeUnitText;
-            ((ComponentFactory.Krypton.Toolkit.KryptonLabel)(this.LabelTimeUnit2)).Text = Lang.Lang.LabelTimeUnitText;
-            ((ComponentFactory.Krypton.Toolkit.KryptonLabel)(this.LabelTimeUnit3)).Text = Lang.Lang.LabelTimeUnitText;
+            this.LabelLimit.Text = Lang.Lang.LabelLimitLnPeText;
+            this.LabelLimit2.Text = Lang.Lang.LabelLimitLnSText;
+            this.LabelLimit3.Text = Lang.Lang.LabelLimitPeSText;
+            this.LabelTimeUnit.Text = Lang.Lang.LabelTimeUnitText;
+            this.LabelTimeUnit2.Text = Lang.Lang.LabelTimeUnitText;
+            this.LabelTimeUnit3.Text = Lang.Lang.LabelTimeUnitText;
             this.ButtonEnabled.Text = Lang.Lang.Enabled;
             this.ButtonDisabled.Text = Lang.Lang.Disabled;
         }

@@ -58,7 +58,7 @@ namespace PAT80xSettings.Components.Tests.Automatic
                 // range's Multiplicity. For example, 150 with Multiplicity 100 shows as 1.5.
                 // NumLimit_ValueChanged multiplies it back.
                 NumLimit.Value          = (decimal)setting.Limit / (decimal)setting.LimitRanges[0].Multiplicity;
-                NumTime.Value           = (decimal)setting.Time;
+                NumTime.Value           = setting.Time;
                 ButtonEnabled.Checked   = setting.Active;
                 ButtonDisabled.Checked  = !setting.Active;
             }

@@ -27,8 +27,8 @@ namespace PAT80xSettings.Components.Tests.Manual
         {
             // Set first, so each Value change below fires its handler and writes back.
             setting = Setting;
-            NumLimit.Value = (decimal)(float)setting.Limit1 / (decimal)(float)setting.Limit1Ranges[0].Multiplicity;
-            NumLimit2.Value = (decimal)(float)setting.Limit2 / (decimal)(float)setting.Limit2Ranges[0].Multiplicity;
+            NumLimit.Value = (decimal)setting.Limit1 / (decimal)setting.Limit1Ranges[0].Multiplicity;
+            NumLimit2.Value = (decimal)setting.Limit2 / (decimal)setting.Limit2Ranges[0].Multiplicity;
             NumTime.Value = setting.Time1;
             NumTime2.Value = setting.Time2;
         }
