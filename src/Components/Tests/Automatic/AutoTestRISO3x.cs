@@ -502,14 +502,14 @@ namespace PAT80xSettings.Components.Tests.Automatic
                 {
                     if (IsActive)
                     { // выполняем проверку на конфликтующую настройку
-                        if (((AutoTestRISO)((KryptonNavigator)this.Parent.Parent.Parent).Pages["RISO"].Controls[index: 0]).IsActive)
+                        if (((AutoTestRISO)((KryptonNavigator)this.Parent.Parent.Parent).Pages["RISO"].Controls[0]).IsActive)
                         {
                             DialogResult d = KryptonMessageBox.Show(null, string.Format(Lang.Lang.RISOWithRISO3xConflictMessage, "RISO"), Lang.Lang.SettingsConflictMessageBoxCaption, MessageBoxButtons.YesNo);
                             // Yes turns the RISO page off and keeps this test on. No turns this
                             // test off.
                             if (d == DialogResult.Yes)
                             { // выставляем неактивным конфликтующую настройку
-                                ((AutoTestRISO)((KryptonNavigator)this.Parent.Parent.Parent).Pages["RISO"].Controls[index: 0]).IsActive = false;
+                                ((AutoTestRISO)((KryptonNavigator)this.Parent.Parent.Parent).Pages["RISO"].Controls[0]).IsActive = false;
                             }
                             else
                             { // выставляем неактивным текущую
